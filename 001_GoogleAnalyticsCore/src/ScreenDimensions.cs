@@ -1,0 +1,14 @@
+namespace GoogleAnalytics.Core
+{
+    internal sealed partial class ScreenDimensions : IDimensionsClass
+    {
+        /// <summary>
+        /// Stores the given values as they are; zero or negative sizes are not checked.
+        /// </summary>
+        public ScreenDimensions(int width, int height)
+        {
+            Width = width;
+            Height = height;
+        }
+    }
+}
