@@ -10,5 +10,9 @@ namespace GoogleAnalytics.Core
             Width = width;
             Height = height;
         }
+
+        public int Width { get; }
+
+        public int Height { get; }
     }
 }

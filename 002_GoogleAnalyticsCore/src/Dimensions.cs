@@ -24,5 +24,13 @@ namespace GoogleAnalytics.Core
         }
 
         #endregion
+
+        #region Properties
+
+        public int Width { get; }
+
+        public int Height { get; }
+
+        #endregion
     }
 }
