@@ -1,5 +1,3 @@
-using System.Runtime;
-using Windows.Foundation.Metadata;
 namespace GoogleAnalytics.Core
 {
 [global::System.Runtime.CompilerServices.SpecialName]
